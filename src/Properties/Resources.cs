@@ -1,0 +1,61 @@
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Globalization;
+using System.Resources;
+using System.Runtime.CompilerServices;
+
+namespace CytaLia_KickStartPro.Properties
+{
+    [DebuggerNonUserCode]
+    [CompilerGenerated]
+    [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
+    internal sealed class Resources
+    {
+        private static ResourceManager resourceMan;
+
+        private static CultureInfo resourceCulture;
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static ResourceManager ResourceManager
+        {
+            get
+            {
+                ResourceManager resourceManager;
+                if (object.ReferenceEquals(resourceMan, null))
+                {
+                    ResourceManager resourceManager2 = new ResourceManager("CytaLia_KickStartPro.Resources", typeof(Resources).Assembly);
+                    resourceMan = resourceManager2;
+                    resourceManager = resourceManager2;
+                }
+                else
+                {
+                    resourceManager = resourceMan;
+                }
+                return resourceManager;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static CultureInfo Culture
+        {
+            get
+            {
+                return resourceCulture;
+            }
+            set
+            {
+                resourceCulture = value;
+            }
+        }
+
+        internal static Bitmap Logo
+        {
+            get
+            {
+                object objectValue = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("Logo", resourceCulture));
+                return (Bitmap)((objectValue != null) ? objectValue : null);
+            }
+        }
+    }
+}
