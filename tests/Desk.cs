@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
-using CytaLia_KickStartPro;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -14,7 +15,8 @@ namespace CytaLia_KickStartPro.Tests
     /// <summary>
     /// The real SI_KSP, shown in a drive laid out by stubs/layout, with its working folder made
     /// current. Each dialog that opens is answered with the next text queued (a button's text, or
-    /// "Close"); its caption goes to Seen. A dialog with no answer queued is closed.
+    /// "Close"); its caption goes to Seen. A dialog with no answer queued is closed. The stand-ins
+    /// for the outside programs are on PATH, and the drive's share links lead to stubs/share.
     /// </summary>
     public sealed class Desk : IDisposable
     {
@@ -23,8 +25,13 @@ namespace CytaLia_KickStartPro.Tests
         public readonly List<string> Seen = new List<string>();
         public readonly SI_KSP Form;
         readonly Queue<string> answers = new Queue<string>();
-        readonly Timer timer = new Timer { Interval = 50 };
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
         readonly string oldFolder = Environment.CurrentDirectory;
+
+        static Desk()
+        {
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Stubs, "bin") + ":" + Environment.GetEnvironmentVariable("PATH"));
+        }
 
         public Desk(string loadAnswer, params string[] workbooks)
         {
@@ -40,7 +47,8 @@ namespace CytaLia_KickStartPro.Tests
 
         public T Find<T>(string name) where T : class
         {
-            return Form.Controls.Find(name, true).FirstOrDefault() as T ?? Form.MainMenuStrip.Items.Find(name, true)[0] as T;
+            return Form.Controls.Find(name, true).FirstOrDefault() as T
+                ?? Form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == name) as T;
         }
 
         public List<string> Items(string list)
@@ -59,7 +67,21 @@ namespace CytaLia_KickStartPro.Tests
         {
             foreach (string reply in replies) answers.Enqueue(reply);
             object target = Find<object>(name);
-            if (target is Button) ((Button)target).PerformClick(); else ((ToolStripItem)target).PerformClick();
+            if (target is IButtonControl) ((IButtonControl)target).PerformClick();
+            else if (target is ToolStripItem) ((ToolStripItem)target).PerformClick();
+            else typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>The lines the stand-ins logged, once there are at least count of them (or after 5 s).</summary>
+        public string[] Log(int count)
+        {
+            for (int i = 0; i < 100 && Lines().Length < count; i++) Thread.Sleep(50);
+            return Lines();
+        }
+
+        static string[] Lines()
+        {
+            return File.Exists("stand-ins.log") ? File.ReadAllLines("stand-ins.log") : new string[0];
         }
 
         void Answer()
