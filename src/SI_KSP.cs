@@ -271,7 +271,9 @@ namespace CytaLia_KickStartPro
 
                         strWorkbookName = SelectedWorkbooksToRun.CheckedItems[row].ToString();
 
-                        strFilepath = ExcelFiles_path + strWorkbookName;
+                        // The list shows only the text before the first dot, so the workbook's own
+                        // file is looked up: Smoke gives ...\Excel Files\Smoke.v2.xls.
+                        strFilepath = Directory.GetFiles(ExcelFiles_path, strWorkbookName + ".*xls*")[0];
 
                         // The path is split on backslashes and rejoined, ending with one extra
                         // backslash that the next step removes.
@@ -283,9 +285,8 @@ namespace CytaLia_KickStartPro
                             strOriginalFolder = strOriginalFolder + strTilde + @"\";
                         }
 
-                        // C:\SI-KSP-Trial\CytaLia\KickStart Pro\Excel Files\Login becomes
-                        // ...\Excel Files\Login.XLS.
-                        strOriginalFolder = strOriginalFolder.Substring(0, strOriginalFolder.Length - 1) + ".XLS";
+                        // ...\Excel Files\Login.xls\ becomes ...\Excel Files\Login.xls again.
+                        strOriginalFolder = strOriginalFolder.Substring(0, strOriginalFolder.Length - 1);
 
                         // Quotes are needed because the folder names contain spaces.
                         strOriginalFolder = "\"" + strOriginalFolder + "\"";

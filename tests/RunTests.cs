@@ -22,11 +22,13 @@ namespace CytaLia_KickStartPro.Tests
         [Fact]
         public void Edit_OpensEachCheckedWorkbookInTurn()
         {
-            using (Desk desk = RunList("Login.xls", "Checkout.xls"))
+            using (Desk desk = RunList("Login.xls", "Smoke.v2.xls"))
             {
                 desk.Click("EditWorkbookBtn");
-                string[] names = desk.Items("SelectedWorkbooksToRun").ToArray();
-                Assert.Equal(new[] { "scalc.exe " + SI_KSP.ExcelFiles_path + names[0] + ".XLS", "scalc.exe " + SI_KSP.ExcelFiles_path + names[1] + ".XLS" }, desk.Log(2));
+                string[] opened = desk.Log(2).Select(l => l.Substring("scalc.exe ".Length)).ToArray();
+                // Each name opens its own file, extra dots and all, in the list's order.
+                Assert.Equal(desk.Items("SelectedWorkbooksToRun"), opened.Select(f => Path.GetFileName(f).Split('.')[0]));
+                Assert.All(opened, f => Assert.True(File.Exists(f), f));
             }
         }
 
