@@ -41,7 +41,7 @@ namespace CytaLia_KickStartPro
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.selectActionsValuesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectElementsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.selectActionsAndValuesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.button1 = new System.Windows.Forms.Button();
             this.CompanyLogo = new System.Windows.Forms.PictureBox();
@@ -175,18 +175,18 @@ namespace CytaLia_KickStartPro
             // toolsToolStripMenuItem
             // 
             this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.selectActionsValuesToolStripMenuItem,
+            this.selectElementsToolStripMenuItem,
             this.selectActionsAndValuesToolStripMenuItem});
             this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
             this.toolsToolStripMenuItem.Size = new System.Drawing.Size(58, 24);
             this.toolsToolStripMenuItem.Text = "Tools";
             // 
-            // selectActionsValuesToolStripMenuItem
+            // selectElementsToolStripMenuItem
             // 
-            this.selectActionsValuesToolStripMenuItem.Name = "selectActionsValuesToolStripMenuItem";
-            this.selectActionsValuesToolStripMenuItem.Size = new System.Drawing.Size(260, 26);
-            this.selectActionsValuesToolStripMenuItem.Text = "Select Elements";
-            this.selectActionsValuesToolStripMenuItem.Click += new System.EventHandler(this.selectElementsToolStripMenuItem_Click);
+            this.selectElementsToolStripMenuItem.Name = "selectElementsToolStripMenuItem";
+            this.selectElementsToolStripMenuItem.Size = new System.Drawing.Size(260, 26);
+            this.selectElementsToolStripMenuItem.Text = "Select Elements";
+            this.selectElementsToolStripMenuItem.Click += new System.EventHandler(this.selectElementsToolStripMenuItem_Click);
             // 
             // selectActionsAndValuesToolStripMenuItem
             // 
@@ -265,7 +265,7 @@ namespace CytaLia_KickStartPro
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem selectActionsValuesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem selectElementsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem selectActionsAndValuesToolStripMenuItem;
         private System.Windows.Forms.Button button1;

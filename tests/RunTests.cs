@@ -84,12 +84,12 @@ namespace CytaLia_KickStartPro.Tests
             using (Desk desk = RunList("Login.xls"))
             {
                 const string page = "Chrome.exe file:///C:/SI-KSP-Trial/Tools/Select%20Elements.html";
-                desk.Click("selectActionsValuesToolStripMenuItem");
+                desk.Click("selectElementsToolStripMenuItem");
                 Assert.Equal(new[] { "GenerateElementsCSVFiles.jar ", "GenerateElementsCSVFiles.jar elements of Login", page }, desk.Log(3));
                 Assert.Equal("Login", File.ReadAllText(desk.Form.Selected_Tests_path));
 
                 desk.Find<CheckedListBox>("SelectedWorkbooksToRun").SetItemChecked(0, false);
-                desk.Click("selectActionsValuesToolStripMenuItem");
+                desk.Click("selectElementsToolStripMenuItem");
                 Assert.Equal(page, desk.Log(4)[3]);
             }
         }
