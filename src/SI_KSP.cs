@@ -60,14 +60,14 @@ namespace CytaLia_KickStartPro
 
         private void ViewAvailableWorkbookNames_Click(object sender, EventArgs e)
         {
-            UpdateSelectedListOfWorkbooks();
+            UpdateAvailableListOfWorkbooks();
         }
 
         /// <summary>
         /// Rebuilds the available list from Workbooks.tst. Any read failure, such as a missing
         /// file, only shows a message and leaves the list as it was.
         /// </summary>
-        private void UpdateSelectedListOfWorkbooks()
+        private void UpdateAvailableListOfWorkbooks()
         {
             try
             {
@@ -151,10 +151,10 @@ namespace CytaLia_KickStartPro
                         }
 
                         // Every kept name ends with a carriage return, matching the format
-                        // UpdateSelectedListOfWorkbooks expects.
+                        // UpdateAvailableListOfWorkbooks expects.
                         FileFunctions.WriteToFile(Workbooks_path, strSaveTheseWorkbooks);
 
-                        UpdateSelectedListOfWorkbooks();
+                        UpdateAvailableListOfWorkbooks();
                     }
                 }
                 else
@@ -586,7 +586,7 @@ namespace CytaLia_KickStartPro
                 }
 
                 // Each name ends with a carriage return, which gives the trailing-separator format
-                // UpdateSelectedListOfWorkbooks expects.
+                // UpdateAvailableListOfWorkbooks expects.
                 strFiles = strFiles.Replace("|", "\r");
 
                 String strUpdateFileWithTheseFiles = "";
@@ -622,7 +622,7 @@ namespace CytaLia_KickStartPro
                 // reflects the workbooks currently on disk.
                 FileFunctions.WriteToFile(Workbooks_path, strFiles);
 
-                UpdateSelectedListOfWorkbooks();
+                UpdateAvailableListOfWorkbooks();
             }
             catch (Exception ex)
             {
