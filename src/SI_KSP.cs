@@ -91,8 +91,7 @@ namespace CytaLia_KickStartPro
                     // separator. For "A\rB\r" this adds A and B.
                     for (int rx = 0; rx < strWorkbook.Length - 1; rx++)
                     {
-                        String strFileConents = strWorkbook[rx];
-                        AvailableWorkbooks.Items.Add(strFileConents);
+                        AvailableWorkbooks.Items.Add(strWorkbook[rx]);
                     }
                 }
             }
@@ -175,12 +174,9 @@ namespace CytaLia_KickStartPro
 
             try
             {
-                String strArrayItem;
-
                 for (int i = 0; i < arrArray.Length; i++)
                 {
-                    strArrayItem = arrArray[i];
-                    if (strArrayItem == strItem)
+                    if (arrArray[i] == strItem)
                     {
                         blnResults = true;
                     }
@@ -233,8 +229,7 @@ namespace CytaLia_KickStartPro
 
                     for (int rx = 0; rx < strWorkbook.Length; rx++)
                     {
-                        String strWB = strWorkbook[rx];
-                        SelectedWorkbooksToRun.Items.Add(strWB);
+                        SelectedWorkbooksToRun.Items.Add(strWorkbook[rx]);
                     }
                 }
                 else if (TotalCheckedCount == 0)
@@ -266,7 +261,6 @@ namespace CytaLia_KickStartPro
                 {
                     for (row = 0; row < TotalCheckedCount; row++)
                     {
-                        String strTilde;
                         String strOriginalFolder = "";
 
                         strWorkbookName = SelectedWorkbooksToRun.CheckedItems[row].ToString();
@@ -281,8 +275,7 @@ namespace CytaLia_KickStartPro
 
                         for (int rx = 0; rx < strPart.Length; rx++)
                         {
-                            strTilde = strPart[rx];
-                            strOriginalFolder = strOriginalFolder + strTilde + @"\";
+                            strOriginalFolder = strOriginalFolder + strPart[rx] + @"\";
                         }
 
                         // ...\Excel Files\Login.xls\ becomes ...\Excel Files\Login.xls again.
@@ -332,7 +325,7 @@ namespace CytaLia_KickStartPro
                 int intFilenameLength = 6;
 
                 // Names of 7 or 8 characters are kept whole and are not cut to 6.
-                if (strResults.Length <= 8) intFilenameLength = (int)strResults.Length;
+                if (strResults.Length <= 8) intFilenameLength = strResults.Length;
 
                 for (int i = 0; i < intFilenameLength; i++)
                 {
@@ -613,8 +606,7 @@ namespace CytaLia_KickStartPro
                 {
                     for (int rx = 0; rx < strArrayFilenames.Length - 1; rx++)
                     {
-                        String strArrayFileName = strArrayFilenames[rx];
-                        strUpdateFileWithTheseFiles = strUpdateFileWithTheseFiles + strArrayFileName.ToString() + "\r";
+                        strUpdateFileWithTheseFiles = strUpdateFileWithTheseFiles + strArrayFilenames[rx] + "\r";
                     }
                 }
 
