@@ -261,7 +261,7 @@ namespace CytaLia_KickStartPro
                 {
                     for (row = 0; row < TotalCheckedCount; row++)
                     {
-                        String strOriginalFolder = "";
+                        String strOriginalPath = "";
 
                         strWorkbookName = SelectedWorkbooksToRun.CheckedItems[row].ToString();
 
@@ -275,19 +275,19 @@ namespace CytaLia_KickStartPro
 
                         for (int rx = 0; rx < strPart.Length; rx++)
                         {
-                            strOriginalFolder = strOriginalFolder + strPart[rx] + @"\";
+                            strOriginalPath = strOriginalPath + strPart[rx] + @"\";
                         }
 
                         // ...\Excel Files\Login.xls\ becomes ...\Excel Files\Login.xls again.
-                        strOriginalFolder = strOriginalFolder.Substring(0, strOriginalFolder.Length - 1);
+                        strOriginalPath = strOriginalPath.Substring(0, strOriginalPath.Length - 1);
 
                         // Quotes are needed because the folder names contain spaces.
-                        strOriginalFolder = "\"" + strOriginalFolder + "\"";
+                        strOriginalPath = "\"" + strOriginalPath + "\"";
 
                         System.Diagnostics.Process process;
                         process = new System.Diagnostics.Process();
                         process.StartInfo.FileName = "scalc.exe";
-                        process.StartInfo.Arguments = strOriginalFolder;
+                        process.StartInfo.Arguments = strOriginalPath;
                         process.Start();
                         // Workbooks open one at a time, and the form does not respond until each
                         // editor closes.
