@@ -22,18 +22,11 @@ namespace CytaLia_KickStartPro.Properties
         {
             get
             {
-                ResourceManager resourceManager;
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager resourceManager2 = new ResourceManager("CytaLia_KickStartPro.Resources", typeof(Resources).Assembly);
-                    resourceMan = resourceManager2;
-                    resourceManager = resourceManager2;
+                    resourceMan = new ResourceManager("CytaLia_KickStartPro.Resources", typeof(Resources).Assembly);
                 }
-                else
-                {
-                    resourceManager = resourceMan;
-                }
-                return resourceManager;
+                return resourceMan;
             }
         }
 
@@ -54,8 +47,7 @@ namespace CytaLia_KickStartPro.Properties
         {
             get
             {
-                object objectValue = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("Logo", resourceCulture));
-                return (Bitmap)((objectValue != null) ? objectValue : null);
+                return (Bitmap)ResourceManager.GetObject("Logo", resourceCulture);
             }
         }
     }
