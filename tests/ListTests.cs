@@ -4,7 +4,7 @@ using Xunit;
 
 namespace CytaLia_KickStartPro.Tests
 {
-    /// <summary>Jobs 1 to 5 and 10: start, refresh, collect, remove, select to run, exit.</summary>
+    /// <summary>Start, refresh, collect, remove, select to run, exit.</summary>
     public class ListTests
     {
         [Fact]

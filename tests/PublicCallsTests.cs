@@ -3,7 +3,7 @@ using Xunit;
 
 namespace CytaLia_KickStartPro.Tests
 {
-    /// <summary>Job 11: the public calls on SI_KSP.</summary>
+    /// <summary>The public calls on SI_KSP.</summary>
     public class PublicCallsTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace CytaLia_KickStartPro.Tests
 {
-    /// <summary>Jobs 6 to 9: the buttons and menus that hand workbooks and pages to outside programs.</summary>
+    /// <summary>The buttons and menus that hand workbooks and pages to outside programs.</summary>
     public class RunTests
     {
         /// <summary>Collects the share's tools at load and puts the given workbooks, checked, in the run list.</summary>
